@@ -1,0 +1,85 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+
+public class Yanshi
+{
+    [DllImport("user32.dll", EntryPoint = "GetMessageA", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
+    public static extern bool GetMessage(ref Yanshi.Msg lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax);
+
+    [DllImport("user32.dll", EntryPoint = "TranslateAcceleratorA", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
+    public static extern bool TranslateAccelerator(int hWnd, int hAccTable, ref Yanshi.Msg lpMsg);
+
+    [DllImport("user32.dll", EntryPoint = "TranslateMessage", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
+    public static extern bool TranslateMessage(ref Yanshi.Msg lpMsg);
+
+    [DllImport("user32.dll", EntryPoint = "DispatchMessageA", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
+    public static extern int DispatchMessage(ref Yanshi.Msg lpMsg);
+
+    public bool ysexit = false;
+
+    public Yanshi()
+    {
+    }
+
+    /// <summary>
+    /// 延时t秒，期间继续处理消息
+    /// </summary>
+    public static void MyDoEvents(float t)
+    {
+        double start = 0d;
+        Yanshi.Msg msg = default(Yanshi.Msg);
+        start = DateTime.Now.TimeOfDay.TotalSeconds;
+        while (GetMessage(ref msg, 0, 0, 0))
+        {
+            if (!TranslateAccelerator(msg.hWnd, 0, ref msg))
+            {
+                TranslateMessage(ref msg);
+                DispatchMessage(ref msg);
+            }
+            if (start + t <= DateTime.Now.TimeOfDay.TotalSeconds)
+            {
+                return;
+            }
+        }
+    }
+
+    /// <summary>
+    /// 延时tm毫秒，期间继续处理界面事件
+    /// </summary>
+    public void yanshi(double tm)
+    {
+        ysexit = false;
+        System.Timers.Timer timer = new System.Timers.Timer(tm);
+        timer.Elapsed += new System.Timers.ElapsedEventHandler(theout);
+        timer.AutoReset = false;
+        timer.Enabled = true;
+        while (!ysexit)
+        {
+            Thread.Sleep(10);
+            Application.DoEvents();
+        }
+    }
+
+    public void theout(object source, System.Timers.ElapsedEventArgs e)
+    {
+        ysexit = true;
+    }
+
+    public struct Msg
+    {
+        public int hWnd;
+        public int message;
+        public int wParam;
+        public int lParam;
+        public int time;
+        public Yanshi.POINTAPI pt;
+    }
+
+    public struct POINTAPI
+    {
+        public int x;
+        public int y;
+    }
+}
