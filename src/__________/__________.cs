@@ -80,7 +80,7 @@ namespace 淘宝店铺宝贝复制助理
                 System.IO.Stream fs = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("淘宝店铺宝贝复制助手." + filename);
                 byte[] btImage = new byte[fs.Length];
                 fs.Read(btImage, 0, int.Parse(fs.Length.ToString()));
-                File.WriteAllBytes(jqm_zc.apppath + "\\" + filename, btImage);
+                File.WriteAllBytes(Path.Combine(jqm_zc.apppath, filename), btImage);
             }
             catch (Exception ex)
             {
@@ -215,7 +215,7 @@ namespace 淘宝店铺宝贝复制助理
                     return;
                 }
                 int i_filename;
-                i_filename = sfd.FileName.LastIndexOf("\\");
+                i_filename = sfd.FileName.LastIndexOf(Path.DirectorySeparatorChar);
 
                 int i_stop_filename;
                 i_stop_filename = sfd.FileName.IndexOf(".", i_filename);
