@@ -1,9 +1,7 @@
 using System;
-using System.Collections;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -98,38 +96,18 @@ namespace 淘宝店铺宝贝复制助理
             {
                 准备();
                 淘宝店铺宝贝复制助理.all要导出的商品地址 = "http://item.taobao.com/item.htm?id=2001|http://item.taobao.com/item.htm?id=4001|";
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-                timer.Interval = 100;
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in new ArrayList(Application.OpenForms))
-                    {
-                        if (f.Text == "导出到商品到Excel文件")
-                        {
-                            timer.Stop();
-                            object dialog = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-                            ComboBox name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-                            Button save = (Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-                            f.BeginInvoke(new MethodInvoker(() =>
-                            {
-                                name.Text = file;
-                                save.PerformClick();
-                            }));
-                        }
-                    }
-                };
-                timer.Start();
                 Thread thread = new Thread(new ThreadStart(frm.导出宝贝));
                 thread.SetApartmentState(ApartmentState.STA);
                 thread.IsBackground = true;
-                thread.Start();
-                DateTime end = DateTime.Now.AddSeconds(60);
-                while (thread.ThreadState != ThreadState.Stopped && DateTime.Now < end)
+                Assert.Empty(程序.弹窗(() =>
                 {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
-                timer.Dispose();
+                    thread.Start();
+                    while (thread.ThreadState != ThreadState.Stopped)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(10);
+                    }
+                }, DialogResult.OK, file));
             });
 
             string[] lines = File.ReadAllLines(file, Encoding.Unicode);

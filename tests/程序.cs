@@ -133,23 +133,40 @@ namespace 淘宝店铺宝贝复制助理
         }
 
         /// <summary>
-        /// 点击前启动计时器：弹出的模态窗口（消息框或对话框）记下“标题|内容”后以 answer 关闭
+        /// 点击前启动计时器：弹出的模态窗口（消息框或对话框）记下“标题|内容”后以 answer 关闭；
+        /// 给了“保存为”时，保存文件对话框填入这个文件名后保存
         /// </summary>
-        public static List<string> 弹窗(Action click, DialogResult answer = DialogResult.OK)
+        public static List<string> 弹窗(Action click, DialogResult answer = DialogResult.OK, string 保存为 = null)
         {
             List<string> 记录 = new List<string>();
+            ArrayList 已回答 = new ArrayList();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 100;
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in new ArrayList(Application.OpenForms))
                 {
-                    if (f.Modal)
+                    if (!f.Modal || 已回答.Contains(f))
                     {
-                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        记录.Add(f.Text + "|" + (text != null ? text.GetValue(f) : string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text))));
-                        f.DialogResult = answer;
+                        continue;
                     }
+                    已回答.Add(f);
+                    FieldInfo owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (owner != null && 保存为 != null)
+                    {
+                        object dialog = owner.GetValue(f);
+                        ComboBox name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        Button save = (Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                        f.BeginInvoke(new MethodInvoker(() =>
+                        {
+                            name.Text = 保存为;
+                            save.PerformClick();
+                        }));
+                        continue;
+                    }
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    记录.Add(f.Text + "|" + (text != null ? text.GetValue(f) : string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text))));
+                    f.BeginInvoke(new MethodInvoker(() => f.DialogResult = answer));
                 }
             };
             timer.Start();
