@@ -39,6 +39,14 @@ namespace 淘宝店铺宝贝复制助理
         }
 
         /// <summary>
+        /// 临时目录里 MD5 对应的图片文件
+        /// </summary>
+        private string get_图片文件(string md5)
+        {
+            return Path.Combine(get_图片目录(), md5 + ".tbi");
+        }
+
+        /// <summary>
         /// 下载一张图片到临时目录，文件名为网址的 MD5 加 .tbi，返回 MD5
         /// </summary>
         private string xiazai_下载图片(string url)
@@ -49,7 +57,7 @@ namespace 淘宝店铺宝贝复制助理
             Stream stream = new QQWinFarm.HttpHelper().GetStream(url, yuming, ref co);
             if (stream != null)
             {
-                using (FileStream fs = File.Create(Path.Combine(get_图片目录(), md5 + ".tbi")))
+                using (FileStream fs = File.Create(get_图片文件(md5)))
                 {
                     stream.CopyTo(fs);
                 }
@@ -144,7 +152,7 @@ namespace 淘宝店铺宝贝复制助理
                 新图片 += md5 + ":1:" + i + ":|;";
                 if (i == 0)
                 {
-                    宝贝图片 = Path.Combine(get_图片目录(), md5 + ".tbi");
+                    宝贝图片 = get_图片文件(md5);
                 }
             }
         }
@@ -157,7 +165,7 @@ namespace 淘宝店铺宝贝复制助理
             string[] arr = QQWinFarm.HttpHelper.getmatch(desc, "<img[^>]*src=\"", "\"");
             for (int i = 0; i < arr.Length; i++)
             {
-                desc = desc.Replace(arr[i], Path.Combine(get_图片目录(), xiazai_下载图片(arr[i]) + ".tbi"));
+                desc = desc.Replace(arr[i], get_图片文件(xiazai_下载图片(arr[i])));
             }
         }
 
@@ -184,7 +192,7 @@ namespace 淘宝店铺宝贝复制助理
             string[] arr = 新图片.Split(new string[] { "|;" }, StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < arr.Length; i++)
             {
-                yidong_移动文件(Path.Combine(get_图片目录(), arr[i].Split(':')[0] + ".tbi"), folder);
+                yidong_移动文件(get_图片文件(arr[i].Split(':')[0]), folder);
             }
         }
 

@@ -95,21 +95,21 @@ namespace taobao
             string path = url.AbsolutePath;
             if (host.EndsWith(".taobaocdn.com") && host.StartsWith("img0") && path.EndsWith(".jpg"))
             {
-                XElement item = find_item(Path.GetFileNameWithoutExtension(path).Split('_')[0]);
-                return item == null ? null : tupian(path);
+                return find_item(Path.GetFileNameWithoutExtension(path).Split('_')[0]) == null ? null : tupian(path);
             }
             string html = null;
-            if (host == "item.taobao.com" && path == "/item.htm" && find_item(q["id"]) != null)
+            XElement found = find_item(q["id"] ?? q["itemId"]);
+            if (host == "item.taobao.com" && path == "/item.htm" && found != null)
             {
-                html = item_page(find_item(q["id"]));
+                html = item_page(found);
             }
-            else if (host == "dsc.taobaocdn.com" && path == "/desc.htm" && find_item(q["id"]) != null)
+            else if (host == "dsc.taobaocdn.com" && path == "/desc.htm" && found != null)
             {
-                html = desc_page(find_item(q["id"]));
+                html = desc_page(found);
             }
-            else if (host == "detailskip.taobao.com" && path == "/json/deliveryFee.htm" && find_item(q["itemId"]) != null)
+            else if (host == "detailskip.taobao.com" && path == "/json/deliveryFee.htm" && found != null)
             {
-                html = "var deliveryFee = {location:\"" + a(find_item(q["itemId"]).Parent.Parent, "location", "") + "\",carriage:\"10.00\"};";
+                html = "var deliveryFee = {location:\"" + a(found.Parent.Parent, "location", "") + "\",carriage:\"10.00\"};";
             }
             else if (host == "dev.open.taobao.com" && path == "/api_tool/props/ajaxProps.php")
             {
