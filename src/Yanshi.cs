@@ -9,7 +9,7 @@ public class Yanshi
     public static extern bool GetMessage(ref Yanshi.Msg lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax);
 
     [DllImport("user32.dll", EntryPoint = "TranslateAcceleratorA", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
-    public static extern bool TranslateAccelerator(int hWnd, int hAccTable, ref Yanshi.Msg lpMsg);
+    public static extern bool TranslateAccelerator(IntPtr hWnd, int hAccTable, ref Yanshi.Msg lpMsg);
 
     [DllImport("user32.dll", EntryPoint = "TranslateMessage", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
     public static extern bool TranslateMessage(ref Yanshi.Msg lpMsg);
@@ -30,7 +30,11 @@ public class Yanshi
     {
         double start = 0d;
         Yanshi.Msg msg = default(Yanshi.Msg);
-        start = DateTime.Now.TimeOfDay.TotalSeconds;
+        start = TimeSpan.FromTicks(DateTime.UtcNow.Ticks).TotalSeconds;
+        //计时器不断发来 WM_TIMER 消息，没有别的消息时 GetMessage 也会返回，好检查时间
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+        timer.Interval = 10;
+        timer.Start();
         while (GetMessage(ref msg, 0, 0, 0))
         {
             if (!TranslateAccelerator(msg.hWnd, 0, ref msg))
@@ -38,11 +42,13 @@ public class Yanshi
                 TranslateMessage(ref msg);
                 DispatchMessage(ref msg);
             }
-            if (start + t <= DateTime.Now.TimeOfDay.TotalSeconds)
+            if (start + t <= TimeSpan.FromTicks(DateTime.UtcNow.Ticks).TotalSeconds)
             {
+                timer.Dispose();
                 return;
             }
         }
+        timer.Dispose();
     }
 
     /// <summary>
@@ -69,10 +75,10 @@ public class Yanshi
 
     public struct Msg
     {
-        public int hWnd;
+        public IntPtr hWnd;
         public int message;
-        public int wParam;
-        public int lParam;
+        public IntPtr wParam;
+        public IntPtr lParam;
         public int time;
         public Yanshi.POINTAPI pt;
     }

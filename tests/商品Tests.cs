@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -95,6 +96,9 @@ namespace 淘宝店铺宝贝复制助理
             程序.Run(() =>
             {
                 准备();
+                List<Thread> 填表线程 = new List<Thread>();
+                DataGridViewRowsAddedEventHandler 记下 = (s, e) => 填表线程.Add(Thread.CurrentThread);
+                frm.dataGridView1.RowsAdded += 记下;
                 淘宝店铺宝贝复制助理.all要导出的商品地址 = "http://item.taobao.com/item.htm?id=2001|http://item.taobao.com/item.htm?id=4001|";
                 Thread thread = new Thread(new ThreadStart(frm.导出宝贝));
                 thread.SetApartmentState(ApartmentState.STA);
@@ -108,6 +112,8 @@ namespace 淘宝店铺宝贝复制助理
                         Thread.Sleep(10);
                     }
                 }, DialogResult.OK, file));
+                frm.dataGridView1.RowsAdded -= 记下;
+                Assert.Equal(new[] { Thread.CurrentThread, Thread.CurrentThread }, 填表线程);
             });
 
             string[] lines = File.ReadAllLines(file, Encoding.Unicode);

@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using jqm_updater;
 using Xunit;
 
@@ -50,6 +52,12 @@ namespace 淘宝店铺宝贝复制助理
             Assert.Equal("a'b,x", sell_pv);
             Assert.Equal("", displayorder);
             Assert.Equal("10.00:3::1627207:28341;20509:28314;12.00:0::1627207:28341;20509:28315;", taobao.get_销售属性组合(html));
+        }
+
+        [Fact]
+        public void 延时用的消息结构与系统的MSG一样大()
+        {
+            Assert.Equal(IntPtr.Size == 8 ? 48 : 28, Marshal.SizeOf(typeof(Yanshi.Msg)));
         }
 
         [Fact]

@@ -230,6 +230,8 @@ namespace 淘宝店铺宝贝复制助理
                 //写出列名称   
                 get_all淘宝商品();
                 add_tsb_运行栏状态("正在导出到文件....");
+                this.Invoke((MethodInvoker)delegate
+                {
                 for (int j = 0; j < this.dataGridView1.ColumnCount; j++)
                 {
                     try
@@ -287,6 +289,7 @@ namespace 淘宝店铺宝贝复制助理
                     }
                     sw.WriteLine("");
                 }
+                });
 
                 sw.Close();
                 myStream.Close();
@@ -405,6 +408,8 @@ namespace 淘宝店铺宝贝复制助理
             string str_食品专项 = "";
 
             class_taobao.get_宝贝描术图片_到本地路径(ref str_宝贝描术_路径);
+            this.Invoke((MethodInvoker)delegate
+            {
             dataGridView1.Rows.Add();
             dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["宝贝名称"].Value = str_宝贝标题;
             dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["宝贝类目"].Value = 宝贝类目;
@@ -459,6 +464,7 @@ namespace 淘宝店铺宝贝复制助理
             dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["代充类型"].Value =str_代充类型;
             dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["宝贝编号"].Value =str_宝贝编号;
             dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["食品专项"].Value = str_食品专项;
+            });
            
         }
         /// <summary>
