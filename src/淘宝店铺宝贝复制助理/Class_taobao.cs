@@ -197,17 +197,17 @@ namespace 淘宝店铺宝贝复制助理
         }
 
         /// <summary>
-        /// 把宝贝主图移动到导出文件夹，ss 为新路径，没有主图时为空串
+        /// 把宝贝主图移动到导出文件夹，新宝贝图片为新路径，没有主图时为空串
         /// </summary>
-        public void yidong_移动宝贝图片到导出文件夹(string 宝贝图片, ref string ss, string folder)
+        public void yidong_移动宝贝图片到导出文件夹(string 宝贝图片, ref string 新宝贝图片, string folder)
         {
-            ss = 宝贝图片 == "" ? "" : yidong_移动文件(宝贝图片, folder);
+            新宝贝图片 = 宝贝图片 == "" ? "" : yidong_移动文件(宝贝图片, folder);
         }
 
         /// <summary>
         /// 把宝贝描述里的本地图片移动到导出文件夹，并改为新路径
         /// </summary>
-        public void yitong_移动宝贝描述图片到导出文件(ref string desc, string folder)
+        public void yidong_移动宝贝描述图片到导出文件(ref string desc, string folder)
         {
             string[] arr = QQWinFarm.HttpHelper.getmatch(desc, "<img[^>]*src=\"", "\"");
             for (int i = 0; i < arr.Length; i++)

@@ -706,7 +706,7 @@ namespace 淘宝店铺宝贝复制助理
             this.checkBox不下载销售属性图.TabIndex = 2;
             this.checkBox不下载销售属性图.Text = "不下载销售属性图";
             this.checkBox不下载销售属性图.UseVisualStyleBackColor = true;
-            this.checkBox不下载销售属性图.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBox不下载销售属性图.CheckedChanged += new System.EventHandler(this.checkBox不下载销售属性图_CheckedChanged);
             // 
             // checkBox启用图片搬家功能
             // 

@@ -79,7 +79,7 @@ namespace 淘宝店铺宝贝复制助理
             {
                 System.IO.Stream fs = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("淘宝店铺宝贝复制助手." + filename);
                 byte[] btImage = new byte[fs.Length];
-                fs.Read(btImage, 0, int.Parse(fs.Length.ToString()));
+                fs.Read(btImage, 0, btImage.Length);
                 File.WriteAllBytes(Path.Combine(jqm_zc.apppath, filename), btImage);
             }
             catch (Exception ex)
@@ -113,7 +113,7 @@ namespace 淘宝店铺宝贝复制助理
             vid = QQWinFarm.HttpHelper.getmatchstr(str1, "vid\":", ",");
             prop_name = QQWinFarm.HttpHelper.getmatchstr(str1, "prop_name\":\"", "\"").Replace("\\/", "/");
             prop_value = QQWinFarm.HttpHelper.getmatchstr(str1, "name\":\"", "\"");
-            Boolean received = datasql.add_大分类(cid, pid, vid, prop_name, prop_value);
+            datasql.add_大分类(cid, pid, vid, prop_name, prop_value);
            
             }
         }
@@ -129,14 +129,11 @@ namespace 淘宝店铺宝贝复制助理
                 MessageBox.Show("请先添加一条宝贝地址","提示");
                 return;
             }
-            string[] urlarry;
-            urlarry = textBox_商品地址.Lines;
-            string str_all_url = "";
-            string html = "";
+            string[] urlarry = textBox_商品地址.Lines;
             for (int i=0;i<textBox_商品地址.Lines.Length;i++)
             {
                 gethml.url = urlarry[i];
-                html = gethml.Geturlxml();
+                string html = gethml.Geturlxml();
                 get_单个淘宝商品(html);
 
             
@@ -165,8 +162,7 @@ namespace 淘宝店铺宝贝复制助理
                 return;
             }
             button导出商品.Enabled = false;
-            string[] urlarry;
-            urlarry = textBox_商品地址.Lines;
+            string[] urlarry = textBox_商品地址.Lines;
             string str_all_url = "";
             for (int i = 0; i < textBox_商品地址.Lines.Length; i++)
             {
@@ -181,7 +177,7 @@ namespace 淘宝店铺宝贝复制助理
             Thread workThread = new Thread(new ThreadStart(导出宝贝));
             workThread.SetApartmentState(ApartmentState.STA);
             workThread.Start();
-            for (int i = 0; workThread.ThreadState != System.Threading.ThreadState.Stopped; i++)
+            while (workThread.ThreadState != System.Threading.ThreadState.Stopped)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(10);
@@ -214,17 +210,14 @@ namespace 淘宝店铺宝贝复制助理
                     MessageBox.Show("没有填写要保存文件名", "提示");
                     return;
                 }
-                int i_filename;
-                i_filename = sfd.FileName.LastIndexOf(Path.DirectorySeparatorChar);
+                int i_filename = sfd.FileName.LastIndexOf(Path.DirectorySeparatorChar);
 
-                int i_stop_filename;
-                i_stop_filename = sfd.FileName.IndexOf(".", i_filename);
+                int i_stop_filename = sfd.FileName.IndexOf(".", i_filename);
 
                 string str_path = sfd.FileName.Substring(0, i_stop_filename);
 
-                System.IO.Stream myStream;
-                myStream = sfd.OpenFile();
-                string ss = str_path;
+                Stream myStream = sfd.OpenFile();
+                string str_新宝贝图片 = str_path;
                 StreamWriter sw = new StreamWriter(myStream, Encoding.Unicode);
 
                 //写出列名称   
@@ -239,7 +232,7 @@ namespace 淘宝店铺宝贝复制助理
                         sw.Write(dataGridView1.Columns[j].HeaderText);
                         if (j != dataGridView1.ColumnCount - 1)
                         {
-                            sw.Write("" + '\t');
+                            sw.Write('\t');
                         }
                     }
                     catch { }
@@ -255,34 +248,31 @@ namespace 淘宝店铺宝贝复制助理
 
                             #region 移动图片到导出目录
                             string str_title = dataGridView1.Columns[j].HeaderText;
-                            object do_value = dataGridView1.Rows[i].Cells[j].Value.ToString();
+                            string do_value = dataGridView1.Rows[i].Cells[j].Value.ToString();
                             if (do_value == null)
                             {
                                 do_value = "";
                             }
                             if (str_title == "新图片")
                             {
-                                class_taobao.yidong_移动新图片到导出文件夹(do_value.ToString(),str_path);
+                                class_taobao.yidong_移动新图片到导出文件夹(do_value,str_path);
                             }
 
                             if (str_title == "宝贝图片")
                             {
-                                class_taobao.yidong_移动宝贝图片到导出文件夹((string)do_value, ref ss, str_path);
-                                do_value = ss;
+                                class_taobao.yidong_移动宝贝图片到导出文件夹(do_value, ref str_新宝贝图片, str_path);
+                                do_value = str_新宝贝图片;
                             }
                             if (str_title == "宝贝描述")
                             {
-                                string str23 = do_value.ToString();
-                                class_taobao.yitong_移动宝贝描述图片到导出文件(ref str23, str_path);
-
-                                do_value = str23;
+                                class_taobao.yidong_移动宝贝描述图片到导出文件(ref do_value, str_path);
                             }
                             #endregion 移动图片到导出目录
 
-                            sw.Write(do_value.ToString());
+                            sw.Write(do_value);
                             if (j != dataGridView1.ColumnCount - 1)
                             {
-                                sw.Write("" + '\t');
+                                sw.Write('\t');
                             }
                         }
                         catch { }
@@ -345,11 +335,8 @@ namespace 淘宝店铺宝贝复制助理
             
             string str_宝贝标题 = QQWinFarm.HttpHelper.getmatchstr(html, "<h3><span class=\"tb-double-tag\"></span>", "</h3>");
             string 宝贝类目 = QQWinFarm.HttpHelper.getmatchstr(html, "catId=\"", "\"");
-            string str_品牌 = QQWinFarm.HttpHelper.getmatchstr(html, "品牌:&nbsp;", "</li>");
-            string str_型号 = QQWinFarm.HttpHelper.getmatchstr(html, "型号:&nbsp;", "</li>");
             string str_cspv = class_taobao.get_宝贝属性代码(html, 宝贝类目, ref str_sell_Props, ref str_sell_pv, ref str_displayorder);
             string str_销售属性组合 = class_taobao.get_销售属性组合(html);
-            string str_所在地 = "";
             string str_宝贝类型 = QQWinFarm.HttpHelper.getmatchstr(html, "宝贝类型：</span><em>", "</em>");
           
             if (str_宝贝类型 == "全新")
@@ -372,14 +359,13 @@ namespace 淘宝店铺宝贝复制助理
             string str_加价幅度 = "0";
             string str_宝贝数量 = "1999";
             
-            string str_初始数量 = QQWinFarm.HttpHelper.getmatchstr(html, "price=", "&");
             string str_有效天数 = "7";
             string str_平邮 = "10";
             string str_EMS = "25";
             string str_快递 = "12";
             string str_付款方式 = "0";
-            string str_发票 = "";
-            string str_发票金额 = "0";
+            string str_支付宝 = "";
+            string str_发票 = "0";
             string str_保修 = "0";
             string str_自动重发 = "0";
             string str_放入仓库 = "0";
@@ -427,8 +413,8 @@ namespace 淘宝店铺宝贝复制助理
             dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["EMS"].Value =str_EMS;
             dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["快递"].Value =str_快递;
             dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["付款方式"].Value =str_付款方式;
-            dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["支付宝"].Value = str_发票;
-            dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["发票"].Value =str_发票金额;
+            dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["支付宝"].Value = str_支付宝;
+            dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["发票"].Value =str_发票;
             dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["保修"].Value =str_保修;
             dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["自动重发"].Value =str_自动重发;
             dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells["放入仓库"].Value =str_放入仓库;
@@ -546,14 +532,14 @@ namespace 淘宝店铺宝贝复制助理
             Application.DoEvents();
             bpyitong();
             jqm_updater.updatefrm frm = new jqm_updater.updatefrm();
-            bool bp = false;
-            bool bp123 = frm.bp_update(ref bp);
-            if (bp==true)
+            bool bool强制升级 = false;
+            bool bool有更新 = frm.bp_update(ref bool强制升级);
+            if (bool强制升级==true)
             {
                 frm.下载安装更新 = true;//强制方式升级从新打开
                 frm.ShowDialog();
             }
-            else if (bp123 == true)
+            else if (bool有更新 == true)
             {
                 this.Hide();                
                 frm.ShowDialog();
@@ -587,8 +573,8 @@ namespace 淘宝店铺宝贝复制助理
 
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            DialogResult ss = MessageBox.Show("确定要退出软件吗?","退出软件", System.Windows.Forms.MessageBoxButtons.OKCancel);
-             if (ss == DialogResult.OK)
+            DialogResult result = MessageBox.Show("确定要退出软件吗?","退出软件", System.Windows.Forms.MessageBoxButtons.OKCancel);
+             if (result == DialogResult.OK)
                {
                    exitfrm();
 
@@ -616,7 +602,7 @@ namespace 淘宝店铺宝贝复制助理
 
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void checkBox不下载销售属性图_CheckedChanged(object sender, EventArgs e)
         {
 
         }
