@@ -6,31 +6,26 @@ using System.Windows.Forms;
 public class Yanshi
 {
     [DllImport("user32.dll", EntryPoint = "GetMessageA", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
-    public static extern bool GetMessage(ref Yanshi.Msg lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax);
+    public static extern bool GetMessage(ref Msg lpMsg, int hWnd, int wMsgFilterMin, int wMsgFilterMax);
 
     [DllImport("user32.dll", EntryPoint = "TranslateAcceleratorA", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
-    public static extern bool TranslateAccelerator(IntPtr hWnd, int hAccTable, ref Yanshi.Msg lpMsg);
+    public static extern bool TranslateAccelerator(IntPtr hWnd, int hAccTable, ref Msg lpMsg);
 
     [DllImport("user32.dll", EntryPoint = "TranslateMessage", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
-    public static extern bool TranslateMessage(ref Yanshi.Msg lpMsg);
+    public static extern bool TranslateMessage(ref Msg lpMsg);
 
     [DllImport("user32.dll", EntryPoint = "DispatchMessageA", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
-    public static extern int DispatchMessage(ref Yanshi.Msg lpMsg);
+    public static extern int DispatchMessage(ref Msg lpMsg);
 
     public bool ysexit = false;
-
-    public Yanshi()
-    {
-    }
 
     /// <summary>
     /// 延时t秒，期间继续处理消息
     /// </summary>
     public static void MyDoEvents(float t)
     {
-        double start = 0d;
-        Yanshi.Msg msg = default(Yanshi.Msg);
-        start = TimeSpan.FromTicks(DateTime.UtcNow.Ticks).TotalSeconds;
+        Msg msg = default(Msg);
+        double start = TimeSpan.FromTicks(DateTime.UtcNow.Ticks).TotalSeconds;
         //计时器不断发来 WM_TIMER 消息，没有别的消息时 GetMessage 也会返回，好检查时间
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
         timer.Interval = 10;
@@ -80,7 +75,7 @@ public class Yanshi
         public IntPtr wParam;
         public IntPtr lParam;
         public int time;
-        public Yanshi.POINTAPI pt;
+        public POINTAPI pt;
     }
 
     public struct POINTAPI

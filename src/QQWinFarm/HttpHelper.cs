@@ -14,34 +14,26 @@ namespace QQWinFarm
         private string userAgent = "(compatible; MSIE 7.0; Windows NT 5.2; .NET CLR 1.1.4322; .NET CLR 2.0.50727; .NET CLR 3.0.4506.2152; .NET CLR 3.5.30729; InfoPath.2)";
         public string referer = "";
         public Encoding encoding = Encoding.GetEncoding("utf-8");
-        private int maxTry = 300;
-        private int currentTry = 0;
+        private int connectionLimit = 300;
         public string setcookie = "";
         public string webhtml = "";
-
-        public HttpHelper()
-        {
-        }
 
         public Stream GetStream(string url, string Ref, ref CookieContainer cookieContainer)
         {
             try
             {
-                HttpWebRequest request = null;
-                HttpWebResponse response = null;
-                request = (HttpWebRequest)WebRequest.Create(url);
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
                 request.CookieContainer = cookieContainer;
                 request.ContentType = contentType;
-                request.ServicePoint.ConnectionLimit = maxTry;
+                request.ServicePoint.ConnectionLimit = connectionLimit;
                 request.Referer = Ref;
                 request.Accept = accept;
                 request.Timeout = 60000;
                 request.KeepAlive = false;
                 request.UserAgent = userAgent;
                 request.Method = "GET";
-                response = (HttpWebResponse)request.GetResponse();
-                Stream stream = response.GetResponseStream();
-                return stream;
+                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                return response.GetResponseStream();
             }
             catch (Exception)
             {

@@ -310,7 +310,7 @@ namespace 淘宝店铺宝贝复制助理
             return listView商品.Items[r].SubItems[index].Text;
         }
 
-        public void set__listView商品列表(int r, string name, string str)
+        public void set_listView商品列表(int r, string name, string str)
         {
             Control.CheckForIllegalCrossThreadCalls = false;
             int index = getlv_name(name);
